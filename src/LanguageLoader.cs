@@ -3,9 +3,9 @@ using UnityEngine;
 /// <summary>
 /// Holds the menu label tables, the dialogue tables and the scene, line and speaker indexes as
 /// static arrays. Start fills them, and Update copies the selected language into PlayerPrefs. Every
-/// array is sized from IndexSize in the Inspector. Start writes up to USA_Dialogs[101], so
-/// IndexSize must be at least 102, or Start throws IndexOutOfRangeException before any language is
-/// chosen.
+/// array but UN_KEY_COMMONLANG is sized from IndexSize in the Inspector. Start writes up to
+/// USA_Dialogs[101], so IndexSize must be at least 102, or Start throws IndexOutOfRangeException
+/// before any language is chosen.
 /// </summary>
 public class LanguageLoader : MonoBehaviour 
 {
@@ -39,7 +39,8 @@ public class LanguageLoader : MonoBehaviour
 	public static bool[] UpdateLanguageComplete;
 
 	/// <summary>
-	/// Length of every table. It must cover the highest slot written in Start.
+	/// Length of every table but UN_KEY_COMMONLANG. It must cover the highest slot written in
+	/// Start.
 	/// </summary>
 	public int IndexSize;
 
@@ -67,9 +68,8 @@ public class LanguageLoader : MonoBehaviour
 		Portuguese_Dialogs = new string[IndexSize];
 
 
-		// Slots not set below keep the default 0, so Update writes them under "LANG0" after slot
-		// 0.
-		UN_KEY_COMMONLANG = new int[IndexSize];
+		// One slot per label, so Update's label loops end at the last label slot.
+		UN_KEY_COMMONLANG = new int[58];
 
 		// Slot i here must match the same slot in USA, Spanish and Portuguese. Renumbering one
 		// table without the others shows the wrong label.
@@ -130,7 +130,7 @@ public class LanguageLoader : MonoBehaviour
 		UN_KEY_COMMONLANG[54] = 54;//play
 		UN_KEY_COMMONLANG[55] = 55;//Congratulations
 		UN_KEY_COMMONLANG[56] = 56;//Times Up
-		UN_KEY_COMMONLANG[56] = 57;//Previous Episode
+		UN_KEY_COMMONLANG[57] = 57;//Previous Episode
 
 
 		//English
@@ -193,7 +193,7 @@ public class LanguageLoader : MonoBehaviour
 		USA[54] = "Play";
 		USA[55] = "Congratulations";
 		USA[56] = "Times Up";
-		USA[56] = "Previous Episode";
+		USA[57] = "Previous Episode";
 		
 		
 		
@@ -258,7 +258,7 @@ public class LanguageLoader : MonoBehaviour
 		Spanish[54] = "Jugar";
 		Spanish[55] = "Enhorabuena";
 		Spanish[56] = "Se acabó el tiempo";
-		Spanish[56] = "Anterior Episodio";
+		Spanish[57] = "Anterior Episodio";
 		
 		
 		
@@ -322,7 +322,7 @@ public class LanguageLoader : MonoBehaviour
 		Portuguese[54] = "Jogar";
 		Portuguese[55] = "Parabéns";
 		Portuguese[56] = "Tiempo Esgotado";
-		Portuguese[56] = "Anterior Episódio";
+		Portuguese[57] = "Anterior Episódio";
 		
 		//Load indexes
 		
